@@ -173,6 +173,9 @@ public enum EZDragDropEvent
     CancelDone,
     Dropped
 }
+public struct EZDragDropParams
+{
+}
 /// <summary>
 /// The pointer data is passed by ref, so changes made by one handler are seen by the caller and by
 /// any handler invoked after it.
@@ -301,6 +304,9 @@ public enum IAPItem
     special1,
     special2
 }
+public struct KEYBOARD_INFO
+{
+}
 public interface IKeyFocusable
 {
     void LostFocus();
@@ -316,4 +322,10 @@ public interface IKeyFocusable
     bool Password { get; }
     void GoUp();
     void GoDown();
+}
+public struct POINTER_INFO
+{
+}
+public interface IUIObject
+{
 }
