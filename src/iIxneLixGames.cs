@@ -218,7 +218,7 @@ public enum FairyAnimations
     Holding,
     Dropped
 }
-public delegate string GUIDFromPathDelegate( string guid );
+public delegate string GUIDFromPathDelegate( string path );
 public enum EvtaZoAdsType
 {
     None,
