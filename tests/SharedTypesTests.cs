@@ -4,7 +4,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Xunit;
 
-public class JobTests
+public class SharedTypesTests
 {
     POINTER_INFO caller;
 
